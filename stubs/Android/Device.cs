@@ -65,9 +65,10 @@ namespace Android
         {
             Toast = null;
             var id = Id("Id", idName);
-            var navigation = Current?.ContentView?.Views().OfType<NavigationView>()
-                .FirstOrDefault(view => view.Items.Any(item => item.ItemId == id));
-            navigation?.Select(navigation.Items.First(item => item.ItemId == id));
+            var (navigation, item) = Current?.ContentView?.Views().OfType<NavigationView>()
+                .SelectMany(view => view.Items, (view, item) => (view, item))
+                .FirstOrDefault(pair => pair.item.ItemId == id) ?? default;
+            navigation?.Select(item);
             return navigation != null;
         }
 
