@@ -50,8 +50,8 @@ namespace Cytara
             txt1.Text += "3. انواع دسر" + Environment.NewLine;
             txt1.Text += "4. انواع نوشیدنی" + Environment.NewLine;
             txt1.Text += "5. انواع دمنوش" + Environment.NewLine;
-            txt1.Text += "5. انواع غذاهای مناسب کودکان" + Environment.NewLine;
-            txt1.Text += "6. انواع سس ها" + Environment.NewLine;
+            txt1.Text += "6. انواع غذاهای مناسب کودکان" + Environment.NewLine;
+            txt1.Text += "7. انواع سس ها" + Environment.NewLine;
 
 
 

@@ -7,6 +7,7 @@ using Android.Widget;
 using Android.Graphics;
 using Android.Support.V7.Widget;
 using Android.Support.V7;
+using Environment = System.Environment;
 
 namespace Cytara
 {
