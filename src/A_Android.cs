@@ -35,11 +35,11 @@ namespace Cytara
             // A_Android makes the next SetTypeface or Click line throw.
             txt1 = FindViewById<TextView>(Resource.Id.txt1);
             txt2 = FindViewById<TextView>(Resource.Id.txt2);
-            Typeface font18 = Typeface.CreateFromAsset(Assets, "Font/mani.ttf");
-            txt1.SetTypeface(font18, TypefaceStyle.Normal);
-            txt2.SetTypeface(font18, TypefaceStyle.Normal);
+            Typeface font = Typeface.CreateFromAsset(Assets, "Font/mani.ttf");
+            txt1.SetTypeface(font, TypefaceStyle.Normal);
+            txt2.SetTypeface(font, TypefaceStyle.Normal);
             txt20 = FindViewById<TextView>(Resource.Id.txt20);
-            txt20.SetTypeface(font18, TypefaceStyle.Normal);
+            txt20.SetTypeface(font, TypefaceStyle.Normal);
             cash = FindViewById<CardView>(Resource.Id.cvmaharat);
             cgha = FindViewById<CardView>(Resource.Id.cvdesign);
             // Handlers are attached once per create. Each tap starts a new activity and adds it to

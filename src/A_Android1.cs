@@ -50,11 +50,11 @@ namespace Cytara
             txt1.Text += System.Environment.NewLine;
             // The custom font goes on the body, on txt2 and on txt20, which keeps the look the
             // same as the other pages.
-            Typeface font18 = Typeface.CreateFromAsset(Assets, "Font/mani.ttf");
-            txt1.SetTypeface(font18, TypefaceStyle.Normal);
-            txt2.SetTypeface(font18, TypefaceStyle.Normal);
+            Typeface font = Typeface.CreateFromAsset(Assets, "Font/mani.ttf");
+            txt1.SetTypeface(font, TypefaceStyle.Normal);
+            txt2.SetTypeface(font, TypefaceStyle.Normal);
             txt20 = FindViewById<TextView>(Resource.Id.txt20);
-            txt20.SetTypeface(font18, TypefaceStyle.Normal);
+            txt20.SetTypeface(font, TypefaceStyle.Normal);
             // The tap leaves this page on the stack, so Back returns here.
             cvbutton1.Click += cvbutton1_Click;
         }

@@ -38,14 +38,14 @@ namespace Cytara
             txt5 = FindViewById<TextView>(Resource.Id.txt5);
             // The font is applied to txt1 through txt5 and to txt20. A new label in the layout
             // needs its own SetTypeface call, or it keeps the default font.
-            Typeface font18 = Typeface.CreateFromAsset(Assets, "Font/mani.ttf");
-            txt1.SetTypeface(font18, TypefaceStyle.Normal);
-            txt2.SetTypeface(font18, TypefaceStyle.Normal);
-            txt3.SetTypeface(font18, TypefaceStyle.Normal);
-            txt4.SetTypeface(font18, TypefaceStyle.Normal);
-            txt5.SetTypeface(font18, TypefaceStyle.Normal);
+            Typeface font = Typeface.CreateFromAsset(Assets, "Font/mani.ttf");
+            txt1.SetTypeface(font, TypefaceStyle.Normal);
+            txt2.SetTypeface(font, TypefaceStyle.Normal);
+            txt3.SetTypeface(font, TypefaceStyle.Normal);
+            txt4.SetTypeface(font, TypefaceStyle.Normal);
+            txt5.SetTypeface(font, TypefaceStyle.Normal);
             txt20 = FindViewById<TextView>(Resource.Id.txt20);
-            txt20.SetTypeface(font18, TypefaceStyle.Normal);
+            txt20.SetTypeface(font, TypefaceStyle.Normal);
             comomy = FindViewById<CardView>(Resource.Id.cvomomy);
             ctolidy = FindViewById<CardView>(Resource.Id.cvtolidy);
             camozesh = FindViewById<CardView>(Resource.Id.cvamozesh);

@@ -50,11 +50,11 @@ namespace Cytara
             txt1.Text += System.Environment.NewLine;
             // The typeface is the same asset as on the other pages. Changing the path here only
             // affects this page.
-            Typeface font18 = Typeface.CreateFromAsset(Assets, "Font/mani.ttf");
-            txt1.SetTypeface(font18, TypefaceStyle.Normal);
-            txt2.SetTypeface(font18, TypefaceStyle.Normal);
+            Typeface font = Typeface.CreateFromAsset(Assets, "Font/mani.ttf");
+            txt1.SetTypeface(font, TypefaceStyle.Normal);
+            txt2.SetTypeface(font, TypefaceStyle.Normal);
             txt20 = FindViewById<TextView>(Resource.Id.txt20);
-            txt20.SetTypeface(font18, TypefaceStyle.Normal);
+            txt20.SetTypeface(font, TypefaceStyle.Normal);
             cvbutton1.Click += cvbutton1_Click;
         }
         /// <summary>

@@ -35,13 +35,13 @@ namespace Cytara
             txt1.Text += Environment.NewLine + Environment.NewLine;
             // The font asset is read again on every OnCreate, and every text page loads the same
             // file the same way.
-            Typeface Abc = Typeface.CreateFromAsset(Assets, "Font/mani.ttf");
-            txt1.SetTypeface(Abc, TypefaceStyle.Normal);
-            txt2.SetTypeface(Abc, TypefaceStyle.Normal);
+            Typeface font = Typeface.CreateFromAsset(Assets, "Font/mani.ttf");
+            txt1.SetTypeface(font, TypefaceStyle.Normal);
+            txt2.SetTypeface(font, TypefaceStyle.Normal);
             // txt20 has to be present in the A_Hoviat1 layout, because it is used right away with
             // no null check.
             txt20 = FindViewById<TextView>(Resource.Id.txt20);
-            txt20.SetTypeface(Abc, TypefaceStyle.Normal);
+            txt20.SetTypeface(font, TypefaceStyle.Normal);
             cvbutton1.Click += cvbutton1_Click;
         }
         private void cvbutton1_Click(object sender, EventArgs e)

@@ -41,9 +41,9 @@ namespace Cytara
             cv9 = FindViewById<CardView>(Resource.Id.cv9);
             // Only txt20 gets the custom font on this page. The cards hold images, so they need no
             // typeface.
-            Typeface Abc = Typeface.CreateFromAsset(Assets, "Font/mani.ttf");
+            Typeface font = Typeface.CreateFromAsset(Assets, "Font/mani.ttf");
             txt20 = FindViewById<TextView>(Resource.Id.txt20);
-            txt20.SetTypeface(Abc, TypefaceStyle.Normal);
+            txt20.SetTypeface(font, TypefaceStyle.Normal);
             // The handler for each card is fixed, one to one. Adding a thumbnail means adding a
             // card id, a field, a handler and a drawable named logoN.
             cv1.Click += Cv1_Click;

@@ -39,11 +39,11 @@ namespace Cytara
          
             // The trailing blank lines keep the last paragraph clear of whatever sits under txt1.
             txt1.Text += Environment.NewLine + Environment.NewLine;
-            Typeface Abc = Typeface.CreateFromAsset(Assets, "Font/mani.ttf");
-            txt1.SetTypeface(Abc, TypefaceStyle.Normal);
-            txt2.SetTypeface(Abc, TypefaceStyle.Normal);
+            Typeface font = Typeface.CreateFromAsset(Assets, "Font/mani.ttf");
+            txt1.SetTypeface(font, TypefaceStyle.Normal);
+            txt2.SetTypeface(font, TypefaceStyle.Normal);
             txt20 = FindViewById<TextView>(Resource.Id.txt20);
-            txt20.SetTypeface(Abc, TypefaceStyle.Normal);
+            txt20.SetTypeface(font, TypefaceStyle.Normal);
             // The click handler is attached once per OnCreate. Recreating the page gives a fresh
             // view, so the handler does not pile up.
             cvbutton1.Click += cvbutton1_Click;

@@ -79,18 +79,18 @@ namespace Cytara
             // slides in and out to the left.
             Vf.SetFlipInterval(5000);
             Vf.StartFlipping();
-            Typeface Abc = Typeface.CreateFromAsset(Assets, "Font/mani.ttf");
-            txt5.SetTypeface(Abc, TypefaceStyle.Normal);
-            txt6.SetTypeface(Abc, TypefaceStyle.Normal);
-            txt7.SetTypeface(Abc, TypefaceStyle.Normal);
-            txt8.SetTypeface(Abc, TypefaceStyle.Normal);
-            txt9.SetTypeface(Abc, TypefaceStyle.Normal);
-            txt10.SetTypeface(Abc, TypefaceStyle.Normal);
-            txt11.SetTypeface(Abc, TypefaceStyle.Normal);
+            Typeface font = Typeface.CreateFromAsset(Assets, "Font/mani.ttf");
+            txt5.SetTypeface(font, TypefaceStyle.Normal);
+            txt6.SetTypeface(font, TypefaceStyle.Normal);
+            txt7.SetTypeface(font, TypefaceStyle.Normal);
+            txt8.SetTypeface(font, TypefaceStyle.Normal);
+            txt9.SetTypeface(font, TypefaceStyle.Normal);
+            txt10.SetTypeface(font, TypefaceStyle.Normal);
+            txt11.SetTypeface(font, TypefaceStyle.Normal);
             // txt20 was already found above. Looking it up again gives the same view, so this line
             // does not change anything.
             txt20 = FindViewById<TextView>(Resource.Id.txt20);
-            txt20.SetTypeface(Abc, TypefaceStyle.Normal);
+            txt20.SetTypeface(font, TypefaceStyle.Normal);
             cprogram.Click += Cprogram_Click;
             cdesighn.Click += Cdesighn_Click;
             caras.Click += Caras_Click;

@@ -27,11 +27,11 @@ namespace Cytara
             base.OnCreate(savedInstanceState);
             RequestedOrientation = ScreenOrientation.Portrait;
             SetContentView(Resource.Layout.A_Map);
-            Typeface Abc = Typeface.CreateFromAsset(Assets, "Font/mani.ttf");
+            Typeface font = Typeface.CreateFromAsset(Assets, "Font/mani.ttf");
             txt20 = FindViewById<TextView>(Resource.Id.txt20);
             // txt20 must exist in the A_Map layout. Otherwise this line throws while the page is
             // being created.
-            txt20.SetTypeface(Abc, TypefaceStyle.Normal);
+            txt20.SetTypeface(font, TypefaceStyle.Normal);
         }
     }
 }

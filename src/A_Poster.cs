@@ -33,9 +33,9 @@ namespace Cytara
             cv5 = FindViewById<CardView>(Resource.Id.cv5);
             cv6 = FindViewById<CardView>(Resource.Id.cv6);
             // The font is loaded only for txt20. The cards show images and need no typeface.
-            Typeface Abc = Typeface.CreateFromAsset(Assets, "Font/mani.ttf");
+            Typeface font = Typeface.CreateFromAsset(Assets, "Font/mani.ttf");
             txt20 = FindViewById<TextView>(Resource.Id.txt20);
-            txt20.SetTypeface(Abc, TypefaceStyle.Normal);
+            txt20.SetTypeface(font, TypefaceStyle.Normal);
             // The handler for each card is fixed. Adding a poster needs a card id, a field, a
             // handler and a drawable named posterN.
             cv1.Click += Cv1_Click;

@@ -33,11 +33,11 @@ namespace Cytara
             txt1.Text += "ارائه پوستر یکی از راههای تبلیغات کم هزینه و کارآمد هست شما میتوانید با پرداخت هزینه نا چیز برند خود و فعالیت هایی را که انجام میدهید را به جامعه معرفی کنید. . اگر اصول طراحی پوستر به درستی رعایت شود میتوانیم خلاصه فعالیتها و خدمات برند خود را به مشتری ارائه کنیم تا با نگاه اول ما را در ذهن خود ثبت کند و در صورتی که هرگاه به یکی از خدمات مانیاز داشت بتواند به راحتی به ما دستیابی داشته باشد." + Environment.NewLine;
             // Blank lines at the end leave space after the paragraph.
             txt1.Text += Environment.NewLine + Environment.NewLine;
-            Typeface Abc = Typeface.CreateFromAsset(Assets, "Font/mani.ttf");
-            txt1.SetTypeface(Abc, TypefaceStyle.Normal);
-            txt2.SetTypeface(Abc, TypefaceStyle.Normal);
+            Typeface font = Typeface.CreateFromAsset(Assets, "Font/mani.ttf");
+            txt1.SetTypeface(font, TypefaceStyle.Normal);
+            txt2.SetTypeface(font, TypefaceStyle.Normal);
             txt20 = FindViewById<TextView>(Resource.Id.txt20);
-            txt20.SetTypeface(Abc, TypefaceStyle.Normal);
+            txt20.SetTypeface(font, TypefaceStyle.Normal);
             cvbutton1.Click += cvbutton1_Click;
         }
         /// <summary>

@@ -56,10 +56,10 @@ namespace Cytara
             txt1.Text += System.Environment.NewLine;
             // The font is loaded from assets on every create. If the file is missing or renamed,
             // CreateFromAsset throws and the page fails to open.
-            Typeface font18 = Typeface.CreateFromAsset(Assets, "Font/mani.ttf");
-            txt1.SetTypeface(font18, TypefaceStyle.Normal);
+            Typeface font = Typeface.CreateFromAsset(Assets, "Font/mani.ttf");
+            txt1.SetTypeface(font, TypefaceStyle.Normal);
             txt20 = FindViewById<TextView>(Resource.Id.txt20);
-            txt20.SetTypeface(font18, TypefaceStyle.Normal);
+            txt20.SetTypeface(font, TypefaceStyle.Normal);
         }
     }
 }

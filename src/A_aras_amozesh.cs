@@ -71,11 +71,11 @@ namespace Cytara
 
             // The font is set after the text is filled in. Setting the typeface does not change
             // the text, so the order of these two steps could be swapped.
-            Typeface font18 = Typeface.CreateFromAsset(Assets, "Font/mani.ttf");
-            txt1.SetTypeface(font18, TypefaceStyle.Normal);
+            Typeface font = Typeface.CreateFromAsset(Assets, "Font/mani.ttf");
+            txt1.SetTypeface(font, TypefaceStyle.Normal);
             // txt20 is looked up only for its font. Its text comes from the layout.
             txt20 = FindViewById<TextView>(Resource.Id.txt20);
-            txt20.SetTypeface(font18, TypefaceStyle.Normal);
+            txt20.SetTypeface(font, TypefaceStyle.Normal);
         }
     }
 }

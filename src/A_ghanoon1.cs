@@ -65,14 +65,14 @@ namespace Cytara
             txt1.Text += Environment.NewLine + Environment.NewLine;
             // The typeface is loaded from the app's assets folder. If the file at this path is
             // missing, this call fails and the page never finishes creating.
-            Typeface Abc = Typeface.CreateFromAsset(Assets, "Font/mani.ttf");
-            txt1.SetTypeface(Abc, TypefaceStyle.Normal);
-            txt2.SetTypeface(Abc, TypefaceStyle.Normal);
+            Typeface font = Typeface.CreateFromAsset(Assets, "Font/mani.ttf");
+            txt1.SetTypeface(font, TypefaceStyle.Normal);
+            txt2.SetTypeface(font, TypefaceStyle.Normal);
             // txt20 is looked up here, after the font is loaded, and is not taken from the text
             // block above. Its id must exist in this layout, or the SetTypeface call below gets a
             // null reference.
             txt20 = FindViewById<TextView>(Resource.Id.txt20);
-            txt20.SetTypeface(Abc, TypefaceStyle.Normal);
+            txt20.SetTypeface(font, TypefaceStyle.Normal);
             cvbutton1.Click += cvbutton1_Click;
         }
         /// <summary>
