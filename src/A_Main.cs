@@ -125,8 +125,8 @@ namespace Cytara
             {
                 case Resource.Id.nav_Nav_about1:
                     {
-                        Intent intent6 = new Intent(this, typeof(A_about));
-                        StartActivity(intent6);
+                        Intent intent = new Intent(this, typeof(A_about));
+                        StartActivity(intent);
                     }
                     break;
                 case Resource.Id.nav_Nav_contact1:

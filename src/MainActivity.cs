@@ -96,23 +96,23 @@ namespace Cytara
         private void Caras_Click(object sender, EventArgs e)
         {
             // Each card opens its own service page, and the current menu stays on the back stack.
-            Intent a = new Intent(this, typeof(A_Aras1));
-            StartActivity(a);
+            Intent intent = new Intent(this, typeof(A_Aras1));
+            StartActivity(intent);
 
         }
 
         private void Cdesighn_Click(object sender, EventArgs e)
         {
 
-            Intent a = new Intent(this, typeof(A_Desighn));
-            StartActivity(a);
+            Intent intent = new Intent(this, typeof(A_Desighn));
+            StartActivity(intent);
 
         }
 
         private void Cprogram_Click(object sender, EventArgs e)
         {
-            Intent a = new Intent(this, typeof(A_Program));
-            StartActivity(a);
+            Intent intent = new Intent(this, typeof(A_Program));
+            StartActivity(intent);
 
         }
 
