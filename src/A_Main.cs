@@ -87,9 +87,6 @@ namespace Cytara
             txt9.SetTypeface(font, TypefaceStyle.Normal);
             txt10.SetTypeface(font, TypefaceStyle.Normal);
             txt11.SetTypeface(font, TypefaceStyle.Normal);
-            // txt20 was already found above. Looking it up again gives the same view, so this line
-            // does not change anything.
-            txt20 = FindViewById<TextView>(Resource.Id.txt20);
             txt20.SetTypeface(font, TypefaceStyle.Normal);
             cprogram.Click += Cprogram_Click;
             cdesighn.Click += Cdesighn_Click;
